@@ -1,0 +1,5 @@
+namespace CALRANIX.Data.Dto;
+public class OwnerDto
+{
+    public int Id { get; set; }
+}

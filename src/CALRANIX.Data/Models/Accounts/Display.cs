@@ -1,0 +1,6 @@
+namespace CALRANIX.Data.Models.Accounts
+{
+    public class Display
+    {
+    }
+}

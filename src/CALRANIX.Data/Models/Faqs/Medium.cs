@@ -1,0 +1,9 @@
+namespace CALRANIX.Data.Models.Faqs
+{
+    public class Medium
+    {
+        public string Title { get; set; }
+
+        public string Content { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace CALRANIX.Data.Models.Forms;
+
+public class Form
+{
+}

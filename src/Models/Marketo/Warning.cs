@@ -1,0 +1,7 @@
+namespace CALRANIX.Data.Models.Marketo;
+
+public class Warning
+{
+	public int Code { get; set; }
+	public string Message { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace CALRANIX.Data.Models;
+
+public interface IResponse
+{
+    string Message { get; set; }
+}
