@@ -1,3 +1,5 @@
+using static CALRANIX.Data.Dto.FaqDto;
+
 namespace CALRANIX.Data.Dto;
 public class DigitalCollectionPageDto
 {

@@ -1,3 +1,5 @@
+using CALRANIX.Data.Models.Faqs;
+
 namespace CALRANIX.Data.Models.Metadata.Pages;
 
 public class DigitalCollectionPage : IDigitalCollectionPage

@@ -1,3 +1,5 @@
+using CALRANIX.Data.Models.Metadata.Sites;
+
 namespace CALRANIX.Data.Models.Metadata.Pages;
 
 public class Page : IPage, IOpenGraphPage, ITwitterPage

@@ -1,3 +1,4 @@
+using CALRANIX.Data.Models.Faqs;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
