@@ -1,11 +1,13 @@
 using CALRANIX.Data.Models.Guides;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 
 namespace CALRANIX.Data.Tests;
 
 public class GuidesTests
 {
-    private static readonly JsonSerializerOptions Web = new(JsonSerializerDefaults.Web);
+    // Strict numbers, so that only the model's own attributes let the search's string ids in.
+    private static readonly JsonSerializerOptions Web = new(JsonSerializerDefaults.Web) { NumberHandling = JsonNumberHandling.Strict };
 
     [Fact]
     public void GuideReadsStringOrNumberIdsOwnerAndSubjects()
