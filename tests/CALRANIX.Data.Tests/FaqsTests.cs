@@ -60,5 +60,9 @@ public class FaqsTests
         };
         Assert.Equal("""<p class="lead">Open <b>daily</b></p>""", faq.AnswerSanitized);
         Assert.Equal("<span id=\"d\">Ask us</span>", faq.DetailsSanitized);
+
+        var empty = new FaqDto();
+        Assert.Null(empty.AnswerSanitized);
+        Assert.Null(empty.DetailsSanitized);
     }
 }

@@ -13,13 +13,13 @@ public class FaqDto
     private Regex _htmlRegex = new Regex("(<.*?)\\s*style\\s*=\\s*(['\"]).*?\\2(.*?>)", RegexOptions.Compiled);
 
     // This sanitized string can be used in all places where HTML is outputed unwantingly
-    public string AnswerSanitized => _htmlRegex.Replace(Answer, "$1$3");
+    public string AnswerSanitized => Answer is null ? null : _htmlRegex.Replace(Answer, "$1$3");
 
     public DateTimeOffset Created { get; set; }
 
     public string Details { get; set; }
 
-    public string DetailsSanitized => _htmlRegex.Replace(Details, "$1$3");
+    public string DetailsSanitized => Details is null ? null : _htmlRegex.Replace(Details, "$1$3");
 
     public IEnumerable<FileDto> Files { get; set; }
 
