@@ -31,7 +31,7 @@ namespace CALRANIX.Data.Models.Faqs
         /// <returns></returns>
         public override JsonConverter CreateConverter(Type type, JsonSerializerOptions options)
         {
-            var converterType = typeof(NullableEventTypesConverter<>).MakeGenericType(type);
+            var converterType = typeof(NullableFaqTypesConverter<>).MakeGenericType(type);
             return (JsonConverter) Activator.CreateInstance(converterType, BindingFlags.Instance | BindingFlags.Public, binder: null, new object[] { options }, culture: null);
         }
 
@@ -39,13 +39,13 @@ namespace CALRANIX.Data.Models.Faqs
         /// A generic nullable converter that will deserialize as default when encountering an empty string, or <c>""</c>.
         /// </summary>
         /// <typeparam name="T">The type being deserialized</typeparam>
-        private class NullableEventTypesConverter<T> : JsonConverter<T> where T : File
+        private class NullableFaqTypesConverter<T> : JsonConverter<T> where T : File
         {
             /// <summary>
             /// Constructor defaults to base
             /// </summary>
             /// <param name="options"></param>
-            public NullableEventTypesConverter(JsonSerializerOptions options) : base()
+            public NullableFaqTypesConverter(JsonSerializerOptions options) : base()
             {
             }
 
