@@ -65,7 +65,7 @@ namespace CALRANIX.Data.Models.Events
                 {
                     return default;
                 }
-                return new T?(JsonSerializer.Deserialize<T>(ref reader, options));
+                return JsonSerializer.Deserialize<T>(ref reader, options);
             }
 
             /// <summary>
